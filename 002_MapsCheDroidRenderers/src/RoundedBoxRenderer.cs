@@ -5,6 +5,7 @@ using Android.OS;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Color = Android.Graphics.Color;
+using Rect = Android.Graphics.Rect;
 
 [assembly: ExportRenderer(typeof(RoundedBox), typeof(MapsChe.Droid.Renderers.RoundedBoxRenderer))]
 namespace MapsChe.Droid.Renderers
