@@ -45,12 +45,13 @@ namespace Java.Interop {
 		/// </summary>
 		private static Type Lookup (string[] mappings, string javaType) {
 			// Each entry has the form "java/name:Managed.Name". A nested Java class keeps its '$'
-			// on the left, and on the right it uses '/' for a nested managed type.
+			// on the left, and on the right it uses '/' for a nested managed type, which is turned
+			// into the '+' that Type.GetType expects.
 			string type = TypeManager.LookupTypeMapping (mappings, javaType);
 			// Type.GetType is given a name without an assembly, so it only searches the calling
 			// assembly and mscorlib. The binding types must live in this assembly for the lookup
 			// to succeed.
-			return type == null ? null : Type.GetType (type);
+			return type == null ? null : Type.GetType (type.Replace ('/', '+'));
 		}
 
 		/// <summary>
