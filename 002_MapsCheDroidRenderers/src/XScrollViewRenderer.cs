@@ -22,6 +22,7 @@ namespace MapsChe.Droid.Renderers
 					{
 						e.OldElement.PropertyChanged -= OnElementPropertyChanged;
 					}
+					Element.PropertyChanged += OnElementPropertyChanged;
 				}
 			}
 		}
