@@ -495,6 +495,7 @@ namespace MapsChe.Droid.Renderers
             if (e.PropertyName.Equals("EPins") && _mapExtended.EPins != null)
             {
                 _googleMap.Clear();
+                _markers.Clear();
                 PrepeareMarkers();
                 SetCurPosition();
 
