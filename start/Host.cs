@@ -75,6 +75,7 @@ namespace MapsChe.Start
             string[] w = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
             if (w.Length == 0)
                 return "";
+            SynchronizationContext.SetSynchronizationContext(Looper);
             try
             {
                 string result = Command(w);
