@@ -152,6 +152,7 @@ namespace MapsChe.Start
                         throw new FormatException();
                     Map.PointsOfRoute = new ObservableRangeCollection<Position>(points);
                     return null;
+                case "routeadd": Map.PointsOfRoute.Add(new Position(D(w[1]), D(w[2]))); return null;
                 case "clearroute": Map.RaiseClearRoute(); return null;
                 case "follow": Map.RaiseFolowUser(); return null;
                 case "sleep": Map.RaiseChangeSleepMode(); return null;
@@ -249,7 +250,13 @@ namespace MapsChe.Start
             var child = renderer.GetChildAt(0);
             string before = $"horizontal {child.HorizontalScrollBarEnabled}, vertical {child.VerticalScrollBarEnabled}";
             scroll.Padding = new Thickness(5);
-            return $"first child's scrollbars before: {before}; after a property change: horizontal {child.HorizontalScrollBarEnabled}, vertical {child.VerticalScrollBarEnabled}";
+            string after = $"horizontal {child.HorizontalScrollBarEnabled}, vertical {child.VerticalScrollBarEnabled}";
+            // The renderer is then handed another scroll view, whose property changes too.
+            child.HorizontalScrollBarEnabled = true;
+            var next = new ScrollView { Content = new StackLayout() };
+            renderer.SetElement(next);
+            next.Padding = new Thickness(5);
+            return $"first child's scrollbars before: {before}; after a property change: {after}; after a new scroll view's property change: horizontal {child.HorizontalScrollBarEnabled}, vertical {child.VerticalScrollBarEnabled}";
         }
 
         // A touch on a native button whose renderer the button's Tag holds.
@@ -299,6 +306,7 @@ namespace MapsChe.Start
   select ID | unselect | hide | show       select a pin, unselect it, hide or show the pins
   showall on|off | banner N | timer on|off | loading on|off
   route LAT LON LAT LON ... | clearroute   set the route's points | clear the route
+  routeadd LAT LON                         add a point to the route's points
   follow | sleep                           follow the user | toggle sleep mode
   markers                                  list every marker
   box WIDTH RADIUS #RRGGBB                 draw a RoundedBox
