@@ -47,10 +47,10 @@ public class MapTests
     {
         Run("position 48.0 11.4", "open", "add 1 48.1 11.5", "add 2 48.2 11.5", "remove 1");
         Assert.Equal(2, host.GoogleMap.Markers.Count);
+        Run("newpins 3 48.1 11.5", "add 9 48.3 11.6"); // place 2 is drawn again; the new collection is followed
+        Assert.Equal(5, host.GoogleMap.Markers.Count);
         Run("reset");
         Assert.Single(host.GoogleMap.Markers);
-        Run("newpins 3 48.1 11.5");
-        Assert.Equal(4, host.GoogleMap.Markers.Count);
     }
 
     [Fact]
@@ -97,6 +97,8 @@ public class MapTests
         Assert.Equal(2, host.GoogleMap.Polylines.Single().Points.Count);
         Assert.True(Shown - 1 <= 150); // the user's marker aside
         Assert.Equal(48.05, host.Map.LastMoveToRegion.Center.Latitude, 6);
+        Run("routeadd 48.2 11.6");
+        Assert.Equal(3, host.GoogleMap.Polylines.Single().Points.Count);
         Run("clearroute");
         Assert.Empty(host.GoogleMap.Polylines);
     }

@@ -18,9 +18,11 @@ public class RendererTests
     }
 
     [Fact]
-    public void ScrollViewChildGetsVerticalScrollbarOnPropertyChange()
+    public void ScrollViewChildGetsVerticalScrollbarOnPropertyChangeOfEachElement()
     {
-        Assert.EndsWith("after a property change: horizontal False, vertical True", host.Scroll());
+        string output = host.Scroll();
+        Assert.Contains("; after a property change: horizontal False, vertical True;", output);
+        Assert.EndsWith("after a new scroll view's property change: horizontal False, vertical True", output);
     }
 
     [Theory]

@@ -491,9 +491,10 @@ namespace MapsChe.Droid.Renderers
             base.OnElementPropertyChanged(sender, e);
 
             // A new EPins collection clears the map and rebuilds all markers, and then the user
-            // marker.
+            // marker; its later changes are followed like the first collection's.
             if (e.PropertyName.Equals("EPins") && _mapExtended.EPins != null)
             {
+                _mapExtended.EPins.CollectionChanged += MapExtendedRenderer_CollectionChanged;
                 _googleMap.Clear();
                 _markers.Clear();
                 PrepeareMarkers();
@@ -521,7 +522,10 @@ namespace MapsChe.Droid.Renderers
             }
 
             // An empty route list leaves the current line in place. A new one replaces the line,
-            // frames the route, and thins the markers to 150 or fewer.
+            // frames the route, and thins the markers to 150 or fewer. Points added to it later
+            // redraw the line.
+            if (e.PropertyName.Equals("PointsOfRoute"))
+                _mapExtended.PointsOfRoute.CollectionChanged += OnPointsCollectionChanged;
             if (e.PropertyName.Equals("PointsOfRoute") && _mapExtended.PointsOfRoute.Any())
             {
                 ClearLines();
@@ -661,8 +665,8 @@ namespace MapsChe.Droid.Renderers
             var list = sender as IList<Position>;
             if (list != null && list.Any())
             {
-                _mapExtended.PointsOfRoute.Clear();
-                _mapExtended.PointsOfRoute.AddRange(list);
+                ClearLines();
+                CreateLines();
             }
         }
         private void HandleMapLongClick(object sender, GoogleMap.MapLongClickEventArgs e)

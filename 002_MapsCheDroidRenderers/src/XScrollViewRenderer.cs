@@ -14,7 +14,7 @@ namespace MapsChe.Droid.Renderers
 
 			if (this.Element == null) return;
 
-			if (e.OldElement == null)
+			if (e.NewElement != null)
 			{
 				if (Element != null)
 				{
