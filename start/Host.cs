@@ -251,7 +251,8 @@ namespace MapsChe.Start
             string before = $"horizontal {child.HorizontalScrollBarEnabled}, vertical {child.VerticalScrollBarEnabled}";
             scroll.Padding = new Thickness(5);
             string after = $"horizontal {child.HorizontalScrollBarEnabled}, vertical {child.VerticalScrollBarEnabled}";
-            // The renderer is then handed another scroll view, whose property changes too.
+            // The child's horizontal scrollbar is turned back on, and the renderer is handed another
+            // scroll view whose property changes too; the renderer must set the scrollbars again.
             child.HorizontalScrollBarEnabled = true;
             var next = new ScrollView { Content = new StackLayout() };
             renderer.SetElement(next);
