@@ -57,7 +57,7 @@ namespace MapsChe.Droid.Renderers
 
         private float _currentZoomLevel;
 
-        private bool _zoomFromRout;
+        private bool _zoomFromRoute;
         private bool _zoom;
 
         private string _baseUri;
@@ -74,7 +74,7 @@ namespace MapsChe.Droid.Renderers
 
             _googleMap = googleMap;
             _googleMap.MapClick += HandleMapClick;
-            _googleMap.MarkerClick += (view, marker) => HandleMarkerClick(marker, view);
+            _googleMap.MarkerClick += (sender, e) => HandleMarkerClick(e, sender);
             _googleMap.MapLongClick += HandleMapLongClick;
 
             _mapExtended.ClearRoute += MapExtendedClearRoute;
@@ -89,12 +89,12 @@ namespace MapsChe.Droid.Renderers
 
 
 
-            // This must run before PrepeareMarkers and SetCurPosition, because the user icon is
+            // This must run before PrepareMarkers and SetCurPosition, because the user icon is
             // scaled from _setHeight (for example a width of 1080 gives 72, so an icon of 82 by
             // 108).
             _setHeight = Width / 15;
             _markers = new List<MarkerExt>();
-            PrepeareMarkers();
+            PrepareMarkers();
             SetCurPosition();
             if (AppContext.Instance.StartScreenViewModel.IsShowBanner == 0)
             {
@@ -128,7 +128,7 @@ namespace MapsChe.Droid.Renderers
             if (AppContext.Instance.StartScreenViewModel.IsLoading)
                 return;
 
-            // While a route is drawn, marker visibility stays as DisperseMakersForRout left it,
+            // While a route is drawn, marker visibility stays as DisperseMarkersForRoute left it,
             // but the level is still tracked.
             if (_lines != null)
             {
@@ -271,7 +271,7 @@ namespace MapsChe.Droid.Renderers
         /// markers, until 150 or fewer remain. For example 900 becomes 600, then 400, 266, 177 and
         /// finally 118.
         /// </summary>
-        private async Task DisperseMakersForRout()
+        private async Task DisperseMarkersForRoute()
         {
             var visibleMarkers = _markers.Where(x => x.BaseMarker.Visible).ToList();
 
@@ -361,18 +361,18 @@ namespace MapsChe.Droid.Renderers
             // their visibility.
             if (_selectedMarker != null)
             {
-                foreach (var market in _markers)
+                foreach (var marker in _markers)
                 {
-                    market.BaseMarker.Visible = true;
+                    marker.BaseMarker.Visible = true;
                 }
 
                 if (AppContext.Instance.StartScreenViewModel.IsShowBanner != 0)
                 {
                     // While a banner is shown, the selected place is added back from EPins if it
                     // has no marker.
-                    var market = _markers.FirstOrDefault(x => x.PlaceId == _selectedMarker.PlaceId);
+                    var marker = _markers.FirstOrDefault(x => x.PlaceId == _selectedMarker.PlaceId);
                     var item = _mapExtended.EPins.FirstOrDefault(x => x.Id == _selectedMarker.PlaceId);
-                    if (market == null && item != null)
+                    if (marker == null && item != null)
                         SetMarkerOnMap(item);
                 }
             }
@@ -385,13 +385,13 @@ namespace MapsChe.Droid.Renderers
             {
                 // Every marker except the selected one is hidden. Nothing is hidden when the
                 // selected marker is no longer in _markers.
-                var market = _markers.FirstOrDefault(x => x.Id == _selectedMarker.Id);
+                var marker = _markers.FirstOrDefault(x => x.Id == _selectedMarker.Id);
 
-                if (market != null)
+                if (marker != null)
                 {
                     foreach (var item in _markers)
                     {
-                        if (item != market)
+                        if (item != marker)
                             item.BaseMarker.Visible = false;
                     }
                 }
@@ -497,7 +497,7 @@ namespace MapsChe.Droid.Renderers
                 _mapExtended.EPins.CollectionChanged += MapExtendedRenderer_CollectionChanged;
                 _googleMap.Clear();
                 _markers.Clear();
-                PrepeareMarkers();
+                PrepareMarkers();
                 SetCurPosition();
 
             }
@@ -532,7 +532,7 @@ namespace MapsChe.Droid.Renderers
                 CreateLines();
                 GoingToPositionRoute();
 
-                await DisperseMakersForRout().ConfigureAwait(true);
+                await DisperseMarkersForRoute().ConfigureAwait(true);
             }
         }
 
@@ -565,7 +565,7 @@ namespace MapsChe.Droid.Renderers
             }
         }
 
-        private void PrepeareMarkers()
+        private void PrepareMarkers()
         {
             foreach (var item in _mapExtended.EPins)
             {
@@ -577,7 +577,7 @@ namespace MapsChe.Droid.Renderers
         /// New markers start visible only when fewer than 150 exist and no banner is shown.
         /// Otherwise they start hidden until zoom handling reveals them.
         /// </summary>
-        private void ShowFirstPortionOgMarkersOnly()
+        private void ShowFirstPortionOfMarkersOnly()
         {
             if (_markers.Count() < 150 && AppContext.Instance.StartScreenViewModel.IsShowBanner == 0)
                 IsVisibleAll = true;
@@ -590,12 +590,12 @@ namespace MapsChe.Droid.Renderers
             try
             {
                 // A place that already has a marker is skipped, so a duplicate Add or a repeated
-                // PrepeareMarkers does not draw it twice.
+                // PrepareMarkers does not draw it twice.
                 if (_markers.All(m => m.PlaceId != item.Id))
                 {
                     var options = new MarkerOptions();
                     options.SetPosition(new LatLng(item.Location.Latitude, item.Location.Longitude));
-                    ShowFirstPortionOgMarkersOnly();
+                    ShowFirstPortionOfMarkersOnly();
                     options.Visible(IsVisibleAll);
 
                     var markerExt = new MarkerExt(_googleMap.AddMarker(options), this.Width / 15);
@@ -698,17 +698,17 @@ namespace MapsChe.Droid.Renderers
 
                 if (marker != null)
                 {
-                    Position mTmp = new Position(marker.Position.Latitude, marker.Position.Longitude);
-                    Position mCurPos = _mapExtended.CurrentPosition;
+                    Position markerPosition = new Position(marker.Position.Latitude, marker.Position.Longitude);
+                    Position currentPosition = _mapExtended.CurrentPosition;
 
                     // The click command runs on the main thread. A click exactly at the user's
                     // current position does not trigger it.
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        if ((mTmp.Latitude == mCurPos.Latitude) && (mTmp.Longitude == mCurPos.Longitude))
+                        if ((markerPosition.Latitude == currentPosition.Latitude) && (markerPosition.Longitude == currentPosition.Longitude))
                             return;
 
-                        _mapExtended.MarkerClickCommand.Execute(mTmp);
+                        _mapExtended.MarkerClickCommand.Execute(markerPosition);
                     });
                 }
 

@@ -35,9 +35,9 @@ namespace MapsChe.Droid.Renderers
 		{
 			if (this.Element != null && ChildCount > 0)
 			{
-				var recylerView = GetChildAt(0);
-				recylerView.HorizontalScrollBarEnabled = false;
-				recylerView.VerticalScrollBarEnabled = true;
+				var child = GetChildAt(0);
+				child.HorizontalScrollBarEnabled = false;
+				child.VerticalScrollBarEnabled = true;
 			}
 		}
 	}
