@@ -205,7 +205,7 @@ namespace MapsChe.Droid.Renderers
             }
             else
             {
-                /// camera is zoomed in
+                // camera is zoomed in
                 if (e.Position.Zoom > 17)
                 {
                     // Only crossing up past 17 from below 17 shows every marker. A further zoom-in
@@ -427,9 +427,7 @@ namespace MapsChe.Droid.Renderers
                 _mapExtended.PointsOfRoute.CollectionChanged += OnPointsCollectionChanged;
                 _mapExtended.EPins.CollectionChanged += MapExtendedRenderer_CollectionChanged;
             }
-            var newMapView = e.NewElement;
-
-            if (newMapView != null)
+            if (e.NewElement != null)
             {
                 var mapView = (MapView)Control;
                 // OnMapReady runs later through this callback, and _googleMap stays null until
@@ -673,10 +671,6 @@ namespace MapsChe.Droid.Renderers
         {
 
         }
-        /// <summary>
-        /// Moves the given marker to the end of _markers and sets its IsSelected. Any earlier
-        /// selection is first cleared the same way, and the route line is removed.
-        /// </summary>
         public override bool OnTouchEvent(MotionEvent e)
         {
             return base.OnTouchEvent(e);
@@ -732,6 +726,10 @@ namespace MapsChe.Droid.Renderers
             {
             }
         }
+        /// <summary>
+        /// Moves the given marker to the end of _markers and sets its IsSelected. Any earlier
+        /// selection is first cleared the same way, and the route line is removed.
+        /// </summary>
         private void SelectMarker(MarkerExt newMark)
         {
             if (_selectedMarker != null)
